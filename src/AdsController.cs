@@ -15,6 +15,10 @@ namespace TriviaQuizGame
 		private void Start()
 		{
 			RequestBanner();
+			if (hideByDefault)
+			{
+				HideBanner();
+			}
 
 			// Survives scene loads so the banner persists; the banner is destroyed only in
 			// OnDestroy.
